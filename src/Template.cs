@@ -16,8 +16,6 @@ using System.ServiceModel.Security;
 using System.Net;
 using System.Net.Mail;
 using Microsoft.Win32;
-using OpenPop.Pop3;
-using OpenPop.Mime;
 using MailSender.Properties;
 using MailSender.Services;
 
