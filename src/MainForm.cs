@@ -1,0 +1,48 @@
+using System;
+using System.Windows.Forms;
+
+namespace MailSender
+{
+    /// <summary>
+    /// Главное окно: выбор пользователя и вызов форм программы.
+    /// </summary>
+    public partial class MainForm : Form
+    {
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            this.uSERSTableAdapter.Fill(this.mailSenderDataSet.USERS);
+        }
+
+        private void butAddGroup_Click(object sender, EventArgs e)
+        {
+            using (AddGroup frm = new AddGroup(null, this.lstUsers.SelectedValue))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        private void butAddKlient_Click(object sender, EventArgs e)
+        {
+            using (EditKlients frm = new EditKlients(null, false))
+            {
+                frm.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// Загрузка базы адресов в формате из Tag кнопки (TXT | CSV).
+        /// </summary>
+        private void butLoad_Click(object sender, EventArgs e)
+        {
+            using (LoadBase frm = new LoadBase(Convert.ToString(((Button)sender).Tag)))
+            {
+                frm.ShowDialog();
+            }
+        }
+    }
+}
