@@ -110,7 +110,12 @@ namespace System.Data.SqlServerCe
         }
 
         public override int ExecuteNonQuery() => Ready().ExecuteNonQuery();
-        public override object ExecuteScalar() => Ready().ExecuteScalar();
+        // SQLite answers every integer as Int64; SQL CE's int columns and COUNT(*) answer Int32
+        public override object ExecuteScalar()
+        {
+            object result = Ready().ExecuteScalar();
+            return result is long number && number >= int.MinValue && number <= int.MaxValue ? (int)number : result;
+        }
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) => Ready().ExecuteReader(behavior);
     }
 
