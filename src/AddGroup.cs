@@ -135,7 +135,7 @@ namespace MailSender
 		private void butOk_Click(object sender, EventArgs e)
 		{
 			// Disable data source
-			this.dgKlients.DataSource = string.Empty;
+			this.dgKlients.DataSource = null;
 
 			this.UpdateSendersCount();
 			this.Validate();
@@ -214,7 +214,7 @@ namespace MailSender
 					DataRowView row = (DataRowView)this.sENDERLISTBindingSource.AddNew();
 					row["KLIENT_ID"] = ((DataRowView)this.kLIENTSBindingSource.Current)["KLIENT_ID"];
 					row["CHOOSE"] = 1;
-					this.sENDERLISTBindingSource.EndEdit();
+					row.EndEdit();
 					this.pb.Value += 1;
 				}
 			}

@@ -214,7 +214,7 @@ namespace MailSender
                                 row["TITLE"] = str;
                                 row["EMAIL"] = str;
                                 row["FIO"] = str;
-                                kLIENTSBindingSource.EndEdit();
+                                row.EndEdit();
                                 this.Invoke(new Action(LoadProgress));
                             }
                         }
@@ -312,7 +312,7 @@ namespace MailSender
                                     row["TITLE"] = klient;
                                     row["FIO"] = fio;
                                     row["ADRES_ID"] = resultAdrs;
-                                    kLIENTSBindingSource.EndEdit();
+                                    row.EndEdit();
                                     this.Invoke(new Action(LoadProgress));
                                 }
                             }

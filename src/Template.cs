@@ -501,9 +501,9 @@ namespace MailSender
             {
                   try
                   {
-                        // load is assigned only once the worker thread has built the form. If this
-                        // runs earlier, the null reference error is caught and the form is not
-                        // closed.
+                        // load is assigned only once the worker thread has built the form, so a
+                        // call that comes earlier waits for it.
+                        while (load == null && loading.IsAlive) Thread.Sleep(10);
                         load.close = true;
                   }
                   catch (Exception f) { string s = f.Message; }
