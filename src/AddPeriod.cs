@@ -210,8 +210,8 @@ namespace MailSender
 
             if (isOk)
             {
-                // Validate pushes pending control edits into the row before EndEdit commits it.
-                Validate();
+                // ValidateChildren pushes the bound controls into the row before EndEdit commits it.
+                ValidateChildren(ValidationConstraints.None);
                 pERIODBindingSource.EndEdit();
                 // ловим разницу между обновлением и вставкой нового эелемента, чтобы получить Id путём GetIDPeriod()
                 this.pERIODTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(this.OnRowUpdated);

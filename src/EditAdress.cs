@@ -43,9 +43,9 @@ namespace MailSender
         {
             try
             {
-                // Validate and EndEdit push the value still being edited into the row, so
-                // UpdateAll sees it.
-                this.Validate();
+                // ValidateChildren and EndEdit push the values of all bound controls, also those
+                // set in code, into the row, so UpdateAll sees them.
+                this.ValidateChildren(ValidationConstraints.None);
                 this.aDRESSBindingSource.EndEdit();
                 this.aDRESSTableAdapter.Adapter.RowUpdated += new  System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(OnRowUpdated);
                 this.tableAdapterManager.UpdateAll(this.mailSenderDataSet);

@@ -39,8 +39,8 @@ namespace MailSender
             // Every exception from the save shows the same records-in-use message.
             try
             {
-                // Validate pushes the focused field into the row before EndEdit commits it.
-                Validate();
+                // ValidateChildren pushes the bound fields into the row before EndEdit commits it.
+                ValidateChildren(ValidationConstraints.None);
                 kLIENTSBindingSource.EndEdit();
                 tableAdapterManager.UpdateAll(this.mailSenderDataSet);
             }

@@ -39,12 +39,15 @@ namespace MailSender
             if (id != null)
                 bindingSource.Position = bindingSource.Find(table.PrimaryKey[0].ColumnName, id);
             else
-                bindingSource.AddNew();
+            {
+                table.Rows.Add(table.NewRow());
+                bindingSource.MoveLast();
+            }
         }
 
         private void butOk_Click(object sender, EventArgs e)
         {
-            Validate();
+            ValidateChildren(ValidationConstraints.None);
             bindingSource.EndEdit();
             adapter.Update(table);
             saved = (adapter as TitleTableAdapter)?.GetIDbyTitle(txtTitle.Text);
