@@ -309,8 +309,8 @@ namespace MailSender
 			// sENDERLISTBindingSource
 			// 
 			this.sENDERLISTBindingSource.AllowNew = true;
-			this.sENDERLISTBindingSource.DataMember = "FK_SENDERLIST_SENDER";
 			this.sENDERLISTBindingSource.DataSource = this.sENDERSBindingSource;
+			this.sENDERLISTBindingSource.DataMember = "FK_SENDERLIST_SENDER";
 			// 
 			// pnlUp
 			// 
