@@ -1,0 +1,58 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MailSender.Tests
+{
+    public class AddGroupTests : TestBase
+    {
+        public AddGroupTests()
+        {
+            Sql("INSERT INTO STEPS (TITLE) VALUES ('Первое письмо'); INSERT INTO PRODUCTS (TITLE) VALUES ('Бухгалтерия');"
+                + "INSERT INTO REGIONS (TITLE) VALUES ('Москва'), ('Тверь');"
+                + "INSERT INTO ADRESS (REGION_ID, TITLE) VALUES (1, 'ул. Тверская'), (2, 'пр. Ленина');"
+                + "INSERT INTO KLIENTS (EMAIL, ADRES_ID) VALUES ('a@example.com', 1), ('b@example.com', 2), ('c@example.com', 1);");
+        }
+
+        /// <summary>A new batch of the user with the step and product, loaded with the region's clients and saved.</summary>
+        private void SaveBatch(object region)
+        {
+            using (var form = new AddGroup(null, 1))
+            {
+                Show(form);
+                form.cbxStep.Focus();
+                form.cbxStep.SelectedIndex = 0;
+                form.cbxProduct.Focus();
+                form.cbxProduct.SelectedIndex = 0;
+                if (region != null)
+                {
+                    form.cbxRegion.Focus();
+                    form.cbxRegion.SelectedValue = region;
+                }
+                Click(form, "butLoad");
+                Click(form, "butOk");
+            }
+        }
+
+        [Fact]
+        public void BatchOfARegionIsSavedWithItsClients()
+        {
+            SaveBatch(1);
+            var batch = Sql("SELECT SENDER_ID, USER_ID, STEP_ID, PRODUCT_ID, COUNT_ALL FROM SENDERS").Rows;
+            Assert.Single(batch);
+            Assert.Equal(new object[] { 1L, 1L, 1L, 2L }, new[] { batch[0][1], batch[0][2], batch[0][3], batch[0][4] });
+            var list = Sql("SELECT SENDER_ID, KLIENT_ID, CHOOSE FROM SENDERLIST ORDER BY KLIENT_ID").Rows;
+            Assert.Equal(2, list.Count);
+            Assert.Equal(new object[] { batch[0][0], 1L, 1L }, list[0].ItemArray);
+            Assert.Equal(new object[] { batch[0][0], 3L, 1L }, list[1].ItemArray);
+        }
+
+        [Fact]
+        public void BatchWithNoFilterTakesEveryClient()
+        {
+            SaveBatch(null);
+            Assert.Equal(3L, Sql("SELECT COUNT_ALL FROM SENDERS").Rows[0][0]);
+            Assert.Equal(3L, Sql("SELECT COUNT(*) FROM SENDERLIST").Rows[0][0]);
+        }
+    }
+}
