@@ -52,16 +52,18 @@ namespace MailSender.Tests
             using (var form = new AddPeriod(null))
             {
                 string warning = null;
+                bool open = false;
                 Next<AddPeriod>(dialog =>
                 {
                     dialog.chkPer.Checked = true;
                     NextMessage(DialogResult.OK, text => warning = text);
                     Click(dialog, "butOk");
-                    Assert.True(dialog.Visible);
+                    open = dialog.Visible;
                     Click(dialog, "butCancel");
                 });
                 Assert.Equal(DialogResult.Cancel, form.ShowDialog());
                 Assert.Equal("Выберете период перед сохранением!", warning);
+                Assert.True(open);
                 Assert.Equal(0L, Sql("SELECT COUNT(*) FROM PERIOD").Rows[0][0]);
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -26,8 +27,11 @@ namespace MailSender.Tests
             AppDomain.CurrentDomain.SetData("DataDirectory", dir);
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
+            foreach (Timer timer in waiting.ToArray())
+                timer.Dispose();
+            waiting.Clear();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 form.Dispose();
         }
@@ -94,19 +98,24 @@ namespace MailSender.Tests
         }
 
         /// <summary>
-        /// Acts on the next window that opens, once it takes input: a form of type T, or any
-        /// form when T is Form (a message box).
+        /// Acts on the next window that opens, once it takes input: a form of type T, or a window
+        /// of WinForms itself (a message box, a file dialog) when T is Form.
         /// </summary>
+        private static readonly List<Timer> waiting = new List<Timer>();
+
         protected static void Next<T>(Action<T> act) where T : Form
         {
             Form[] before = Application.OpenForms.Cast<Form>().ToArray();
             var timer = new Timer { Interval = 50 };
+            waiting.Add(timer);
             timer.Tick += (s, e) =>
             {
-                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && f.Enabled && !before.Contains(f));
+                T form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && f.Enabled && !before.Contains(f)
+                    && (typeof(T) != typeof(Form) || f.GetType().Assembly == typeof(Form).Assembly));
                 if (form != null)
                 {
                     timer.Dispose();
+                    waiting.Remove(timer);
                     act(form);
                 }
             };
