@@ -366,7 +366,7 @@ namespace MailSender
                         dr["DATE_END"] = item.EndDate;
                         dr["COMMENT"] = item.Text;
                         dr["USER_ID"] = user;
-                        tasks.EndEdit();
+                        dr.EndEdit();
                   }
             }
 
