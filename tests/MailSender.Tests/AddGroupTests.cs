@@ -48,6 +48,20 @@ namespace MailSender.Tests
         }
 
         [Fact]
+        public void DeletedBatchIsRemovedWithItsClients()
+        {
+            Sql("INSERT INTO SENDERS (USER_ID, STEP_ID, PRODUCT_ID, COUNT_ALL) VALUES (1, 1, 1, 2);"
+                + "INSERT INTO SENDERLIST (SENDER_ID, KLIENT_ID, CHOOSE) VALUES (1, 1, 1), (1, 3, 1)");
+            using (var form = new AddGroup(1, 1))
+            {
+                Show(form);
+                Field<ToolStripButton>(form, "bindingNavigatorDeleteItem").PerformClick();
+                Click(form, "butOk");
+            }
+            Assert.Equal(0L, Sql("SELECT (SELECT COUNT(*) FROM SENDERS) + (SELECT COUNT(*) FROM SENDERLIST)").Rows[0][0]);
+        }
+
+        [Fact]
         public void BatchWithNoFilterTakesEveryClient()
         {
             SaveBatch(null);

@@ -40,5 +40,21 @@ namespace MailSender.Tests
                 Assert.Equal(Convert.ToInt32(row[0]), Convert.ToInt32(form.adres));
             }
         }
+
+        [Fact]
+        public void AddressOfAClientIsNotDeleted()
+        {
+            Sql("INSERT INTO ADRESS (TITLE) VALUES ('ул. Мира, 5'); INSERT INTO KLIENTS (EMAIL, ADRES_ID) VALUES ('a@example.com', 1)");
+            using (var form = new EditAdress(1))
+            {
+                Show(form);
+                string message = null;
+                NextMessage(DialogResult.OK, text => message = text);
+                Field<ToolStripButton>(form, "bindingNavigatorDeleteItem").PerformClick();
+                Click(form, "butOk");
+                Assert.Equal("Нельзя удалить записи учавствующие в рассылке!", message);
+            }
+            Assert.Equal(1L, Sql("SELECT COUNT(*) FROM ADRESS").Rows[0][0]);
+        }
     }
 }
