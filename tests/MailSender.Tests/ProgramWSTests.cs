@@ -9,26 +9,35 @@ using Xunit;
 
 namespace MailSender.Tests
 {
-    /// <summary>Template's calls to the maker's web service, with the stand-in hosted here.</summary>
-    public class ProgramWSTests : TestBase
+    /// <summary>The web service stand-in, hosted for the tests of one class.</summary>
+    public class ProgramWSHost : IDisposable
     {
-        private readonly ws::ProgramWS.ProgramWS service = new ws::ProgramWS.ProgramWS();
+        public readonly ws::ProgramWS.ProgramWS Service = new ws::ProgramWS.ProgramWS();
         private ServiceHost host;
-        private readonly Template temp = new Template();
 
-        public ProgramWSTests()
+        public ProgramWSHost()
         {
             // opened on a thread of its own: Mono's service host leaves a transaction scope on
             // the thread that opens it
-            var opening = new System.Threading.Thread(() => host = ws::ProgramWS.ProgramWS.Host(service, ws::ProgramWS.ProgramWS.Address));
+            var opening = new System.Threading.Thread(() => host = ws::ProgramWS.ProgramWS.Host(Service, ws::ProgramWS.ProgramWS.Address));
             opening.Start();
             opening.Join();
         }
 
-        public override void Dispose()
+        public void Dispose() => host.Close();
+    }
+
+    /// <summary>Template's calls to the maker's web service, with the stand-in hosted here.</summary>
+    public class ProgramWSTests : TestBase, IClassFixture<ProgramWSHost>
+    {
+        private readonly ws::ProgramWS.ProgramWS service;
+        private readonly Template temp = new Template();
+
+        public ProgramWSTests(ProgramWSHost host)
         {
-            host.Abort();
-            base.Dispose();
+            service = host.Service;
+            service.Errors.Clear();
+            service.Tasks.Clear();
         }
 
         [Fact]
@@ -37,16 +46,6 @@ namespace MailSender.Tests
             temp.SendSupport("Ошибка", "at LoadBase.loadListCsv()");
             var report = service.Errors.Single();
             Assert.Equal(new[] { "MailSender", "Ошибка", "at LoadBase.loadListCsv()" }, new[] { report.app, report.message, report.stacktrace });
-        }
-
-        [Fact]
-        public void SendSupportWithTheServiceDownShowsNoConnection()
-        {
-            host.Abort();
-            string message = null;
-            NextMessage(DialogResult.OK, text => message = text);
-            temp.SendSupport("Ошибка", "");
-            Assert.Equal("Ошибка отправки сообщения разработчикам, проверте подключение к интернету!", message);
         }
 
         [Fact]

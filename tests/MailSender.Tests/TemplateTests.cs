@@ -79,6 +79,15 @@ namespace MailSender.Tests
         }
 
         [Fact]
+        public void SendSupportWithNoServiceShowsNoConnection()
+        {
+            string message = null;
+            NextMessage(DialogResult.OK, text => message = text);
+            temp.SendSupport("Ошибка", "");
+            Assert.Equal("Ошибка отправки сообщения разработчикам, проверте подключение к интернету!", message);
+        }
+
+        [Fact]
         public void MessageTextsAreFilled()
         {
             Assert.Equal("Иванов, предложение: Бухгалтерия", temp.GetSubject("{0}, предложение: {1}", "Иванов", "Бухгалтерия"));
