@@ -22,6 +22,12 @@ namespace MailSender
             // 
             this.pERIODTableAdapter.ClearBeforeFill = true;
             // 
+            // pnlUp
+            // 
+            this.pnlUp.Controls.Add(this.lbPeriod);
+            this.pnlUp.Controls.Add(this.cbxPeriod);
+            this.pnlUp.Controls.Add(this.butAddPeriod);
+            // 
             // lbPeriod
             // 
             this.lbPeriod.AutoSize = true;
@@ -59,12 +65,6 @@ namespace MailSender
             this.butAddPeriod.TabStop = false;
             this.butAddPeriod.UseVisualStyleBackColor = false;
             this.butAddPeriod.Click += new System.EventHandler(this.butAddPeriod_Click);
-            // 
-            // pnlUp
-            // 
-            this.pnlUp.Controls.Add(this.lbPeriod);
-            this.pnlUp.Controls.Add(this.cbxPeriod);
-            this.pnlUp.Controls.Add(this.butAddPeriod);
             // 
             // EditStep
             // 

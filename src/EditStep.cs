@@ -30,6 +30,8 @@ namespace MailSender
                         this.cbxPeriod.SelectedValue = frm.period;
                     else
                         this.cbxPeriod.SelectedIndex = -1;
+                    // the chosen period goes into the step at once
+                    this.cbxPeriod.DataBindings[0].WriteValue();
                 }
             }
         }
