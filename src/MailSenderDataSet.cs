@@ -146,8 +146,8 @@ namespace MailSender.MailSenderDataSetTableAdapters
     [DesignerCategory("code")]
     public class MailSenderTableAdapter : Component
     {
-        private readonly string table;
-        private readonly string[] keys;
+        protected readonly string table;
+        protected readonly string[] keys;
         private readonly string[] columns;
 
         protected MailSenderTableAdapter(string table, string columns, int keys = 1)
@@ -185,11 +185,13 @@ namespace MailSender.MailSenderDataSetTableAdapters
 
         public bool ClearBeforeFill { get; set; }
 
-        public virtual int Fill(DataTable dataTable)
+        public virtual int Fill(DataTable dataTable) => Fill(dataTable, Adapter);
+
+        protected int Fill(DataTable dataTable, SqlCeDataAdapter adapter)
         {
             if (ClearBeforeFill)
                 dataTable.Clear();
-            return Adapter.Fill(dataTable);
+            return adapter.Fill(dataTable);
         }
 
         public virtual int Update(DataTable dataTable) => Adapter.Update(dataTable);
@@ -246,18 +248,11 @@ namespace MailSender.MailSenderDataSetTableAdapters
     /// <summary>Справочник с наименованием: регионы, города, округа.</summary>
     public class TitleTableAdapter : MailSenderTableAdapter
     {
-        private readonly string table;
-        private readonly string id;
-
-        protected TitleTableAdapter(string table, string id) : base(table, id + " TITLE")
-        {
-            this.table = table;
-            this.id = id;
-        }
+        protected TitleTableAdapter(string table, string id) : base(table, id + " TITLE") { }
 
         public int Insert(string title) => Execute("INSERT INTO " + table + " (TITLE) VALUES (@p0)", title);
 
-        public object GetIDbyTitle(string title) => Scalar("SELECT " + id + " FROM " + table + " WHERE TITLE = @p0", title);
+        public object GetIDbyTitle(string title) => Scalar("SELECT " + keys[0] + " FROM " + table + " WHERE TITLE = @p0", title);
     }
 
     public class REGIONSTableAdapter : TitleTableAdapter
@@ -282,11 +277,9 @@ namespace MailSender.MailSenderDataSetTableAdapters
         /// <summary>Адреса по алфавиту.</summary>
         public int FillBy(DataTable dataTable)
         {
-            if (ClearBeforeFill)
-                dataTable.Clear();
             SqlCeDataAdapter ordered = new SqlCeDataAdapter();
             ordered.SelectCommand = Command(Adapter.SelectCommand.CommandText + " ORDER BY TITLE");
-            return ordered.Fill(dataTable);
+            return Fill(dataTable, ordered);
         }
 
         public int Insert(int region, int okrug, int city, string title)
