@@ -9,19 +9,36 @@ namespace MailSender.Services {
         }
         
         public int activate(MailSender.Services.programInfo request) {
-            return base.Channel.activate(request);
+            return Call(() => Channel.activate(request));
         }
         
         public int error(MailSender.Services.errorInfo request) {
-            return base.Channel.error(request);
+            return Call(() => Channel.error(request));
         }
         
         public int import(MailSender.Services.taskInfo request, ref string id) {
-            return base.Channel.import(request, ref id);
+            string given = id;
+            int result = Call(() => Channel.import(request, ref given));
+            id = given;
+            return result;
         }
         
         public int remove(string id, string app) {
-            return base.Channel.remove(id, app);
+            return Call(() => Channel.remove(id, app));
+        }
+        
+        // Mono's HTTP channel ends a call on the caller's SynchronizationContext: on a form's
+        // thread, which is blocked in the call, that never runs and the call times out. Calls run
+        // without it.
+        private static T Call<T>(System.Func<T> call) {
+            System.Threading.SynchronizationContext context = System.Threading.SynchronizationContext.Current;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            try {
+                return call();
+            }
+            finally {
+                System.Threading.SynchronizationContext.SetSynchronizationContext(context);
+            }
         }
     }
 }

@@ -55,12 +55,20 @@ namespace MailSender.Tests
             var data = new MailSenderDataSet();
             new TASKSTableAdapter().Fill(data.TASKS);
             new USERSTableAdapter().Fill(data.USERS);
+            // called on a window's thread, as the calendar calls it: Mono's channel once waited
+            // there for a minute
+            Show(new Form());
 
             Assert.True(temp.ImportTask(data.TASKS.Rows[0], data.USERS.DefaultView[0]));
             string id = Convert.ToString(data.TASKS.Rows[0]["IMPORT_ID"]);
             var task = service.Tasks[id];
             Assert.Equal(new object[] { "Администратор", "admin@localhost", "Позвонить", 15, true, new DateTime(2027, 1, 15, 10, 0, 0) },
                 new object[] { task.fio, task.email, task.message, task.alarm, task.ismail, task.date_send });
+
+            data.TASKS.Rows[0]["COMMENT"] = "Перезвонить";
+            Assert.True(temp.ImportTask(data.TASKS.Rows[0], data.USERS.DefaultView[0]));
+            Assert.Equal(id, data.TASKS.Rows[0]["IMPORT_ID"]);
+            Assert.Equal("Перезвонить", service.Tasks.Single().Value.message);
 
             temp.RemoveTask(id);
             Assert.Empty(service.Tasks);
