@@ -373,10 +373,12 @@ namespace MailSender
             // Обновление записи
             public void UpdateItem(CalendarItem item, BindingSource tasks)
             {
-                  // Find returns -1 when there is no matching TASK_ID, and the Current row is then
-                  // checked for null.
-                  tasks.Position = tasks.Find("TASK_ID", item.Tag);
-                  DataRowView drv = (DataRowView)tasks.Current;
+                  // Find returns -1 when there is no matching TASK_ID. The position is still put on
+                  // a row then, so the index tells whether a row was found, and without one nothing
+                  // changes.
+                  int index = tasks.Find("TASK_ID", item.Tag);
+                  tasks.Position = index;
+                  DataRowView drv = index != -1 ? (DataRowView)tasks.Current : null;
                   if (drv != null)
                   {
                         drv["DATE_BEG"] = item.StartDate;
@@ -389,8 +391,9 @@ namespace MailSender
             // Удаление записи
             public void DeleteItem(CalendarItem item, BindingSource tasks)
             {
-                  tasks.Position = tasks.Find("TASK_ID", item.Tag);
-                  DataRowView drv = (DataRowView)tasks.Current;
+                  int index = tasks.Find("TASK_ID", item.Tag);
+                  tasks.Position = index;
+                  DataRowView drv = index != -1 ? (DataRowView)tasks.Current : null;
                   if (drv != null)
                   {
                         try
@@ -530,13 +533,14 @@ namespace MailSender
                   {
                         // The first process with this name is assumed to be the current one. A
                         // second match means another copy is running, so the message is shown and
-                        // the result is false.
+                        // the result is false without looking further.
                         if (proc.ProcessName == "MailSender")
                         {
                               if (result)
                               {
                                     MessageBox.Show("Приложение уже запущено!");
                                     result = false;
+                                    break;
                               }
                               else
                               {

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -155,6 +156,10 @@ namespace MailSender.Tests
             temp.UpdateItem(calendar.Items[0], tasks);
             temp.DeleteItem(calendar.Items[1], tasks);
             temp.InsertItem(new CalendarItem(calendar, past.AddHours(1), past.AddHours(2), "Новая"), tasks, 1);
+            // an item whose Tag matches no row changes and deletes nothing
+            var stranger = new CalendarItem(calendar, future, future, "Чужая") { Tag = 99999 };
+            temp.UpdateItem(stranger, tasks);
+            temp.DeleteItem(stranger, tasks);
             new TableAdapterManager { TASKSTableAdapter = adapter }.UpdateAll(data);
             Assert.Equal(new object[] { "Вчера, перенесено", "Новая" }, Sql("SELECT COMMENT FROM TASKS ORDER BY TASK_ID").Rows.Cast<System.Data.DataRow>().Select(row => row[0]));
 
@@ -184,6 +189,32 @@ namespace MailSender.Tests
             string kod = temp.GetCheckKod();
             Assert.Matches("^[0-9a-f]{40}$", kod);
             Assert.Equal(kod, temp.GetCheckKod());
+        }
+
+        [Fact]
+        public void SecondCopyIsRefusedOnce()
+        {
+            // two running copies, as processes named MailSender, and a process that ends while the message is up
+            string copy = Path.Combine(dir, "MailSender");
+            File.Copy("/bin/sleep", copy);
+            Process[] running = { Process.Start(copy, "30"), Process.Start(copy, "30"), Process.Start("sleep", "30") };
+            try
+            {
+                string message = null;
+                NextMessage(DialogResult.OK, text =>
+                {
+                    message = text;
+                    running[2].Kill();
+                    running[2].WaitForExit();
+                });
+                Assert.False(temp.CheckProcess());
+                Assert.Equal("Приложение уже запущено!", message);
+            }
+            finally
+            {
+                foreach (Process process in running.Where(process => !process.HasExited))
+                    process.Kill();
+            }
         }
 
         [Fact]
