@@ -367,6 +367,7 @@ namespace MailSender
 			this.dgKlients.Size = new System.Drawing.Size(555, 301);
 			this.dgKlients.TabIndex = 7;
 			this.dgKlients.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dgKlients_RowsAdded);
+			this.dgKlients.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgKlients_CellFormatting);
 			// 
 			// sENDERIDDataGridViewTextBoxColumn
 			// 

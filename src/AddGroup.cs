@@ -62,6 +62,13 @@ namespace MailSender
 			// filter user
 			this.sENDERSBindingSource.Filter = "USER_ID = " + this.user;
 
+			// The grid is bound again now that the batch has a row: Mono's DataGridView binds its
+			// columns only when bound to a relation list that has a parent row, and sizes them to
+			// their cells on a layout.
+			this.dgKlients.DataSource = null;
+			this.dgKlients.DataSource = this.sENDERLISTBindingSource;
+			this.dgKlients.PerformLayout();
+
 			// hide loading
 			this.temp.LoadingClose();
 		}
@@ -200,6 +207,8 @@ namespace MailSender
 			{
 				// Commits the batch row before adding client rows to it.
 				this.sENDERSBindingSource.EndEdit();
+				// Unbound while rows are added, so that the grid shows each added row once.
+				this.dgKlients.DataSource = null;
 
 				this.pb.Value = 0;
 				// Maximum equals the client count, so the bar is full after the last row.
@@ -217,6 +226,8 @@ namespace MailSender
 					row.EndEdit();
 					this.pb.Value += 1;
 				}
+				this.dgKlients.DataSource = this.sENDERLISTBindingSource;
+				this.dgKlients.PerformLayout();
 			}
 
 			// activate UI if nothing was loaded
@@ -297,6 +308,17 @@ namespace MailSender
 				{
 					this.dgKlients.Rows[i].DefaultCellStyle.BackColor = Color.Coral;
 				}
+			}
+		}
+
+		private void dgKlients_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+		{
+			// Mono's combo cell shows the stored KLIENT_ID; the client's TITLE is shown instead, as
+			// .NET's combo cell does.
+			if (e.ColumnIndex == this.kLIENTIDDataGridViewTextBoxColumn.Index && e.Value is int)
+			{
+				e.Value = this.mailSenderDataSet.KLIENTS.Rows.Find(e.Value)?["TITLE"];
+				e.FormattingApplied = true;
 			}
 		}
 

@@ -48,9 +48,9 @@ namespace MailSender
         public DataTable TASKS { get; }
 
         /// <summary>
-        /// Adds the table with its columns: ids and flags are Int32, DATE_* DateTime, the rest
-        /// String. The first keys columns are the primary key; a single key counts down from -1
-        /// until the database gives the row its id.
+        /// Adds the table with its columns: ids and flags are Int32 (CHOOSE, a grid's check box,
+        /// Boolean), DATE_* DateTime, the rest String. The first keys columns are the primary
+        /// key; a single key counts down from -1 until the database gives the row its id.
         /// </summary>
         private T Define<T>(T table, string name, string columns, int keys = 1) where T : DataTable
         {
@@ -60,6 +60,8 @@ namespace MailSender
                 Type type = typeof(string);
                 if ((column.EndsWith("_ID") && column != "IMPORT_ID") || Array.IndexOf(Numbers, column) != -1)
                     type = typeof(int);
+                else if (column == "CHOOSE")
+                    type = typeof(bool);
                 else if (column.StartsWith("DATE_"))
                     type = typeof(DateTime);
                 table.Columns.Add(column, type);
@@ -79,7 +81,7 @@ namespace MailSender
         }
 
         private static readonly string[] Numbers =
-            { "IND", "PER", "MON", "TUE", "WED", "THU", "FRI", "SAT", "SUN", "COUNT_ALL", "CHOOSE", "ALARM", "IS_MAIL" };
+            { "IND", "PER", "MON", "TUE", "WED", "THU", "FRI", "SAT", "SUN", "COUNT_ALL", "ALARM", "IS_MAIL" };
 
         public class ADRESSDataTable : DataTable
         {

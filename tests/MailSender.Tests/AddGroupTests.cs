@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -11,11 +12,14 @@ namespace MailSender.Tests
             Sql("INSERT INTO STEPS (TITLE) VALUES ('Первое письмо'); INSERT INTO PRODUCTS (TITLE) VALUES ('Бухгалтерия');"
                 + "INSERT INTO REGIONS (TITLE) VALUES ('Москва'), ('Тверь');"
                 + "INSERT INTO ADRESS (REGION_ID, TITLE) VALUES (1, 'ул. Тверская'), (2, 'пр. Ленина');"
-                + "INSERT INTO KLIENTS (EMAIL, ADRES_ID) VALUES ('a@example.com', 1), ('b@example.com', 2), ('c@example.com', 1);");
+                + "INSERT INTO KLIENTS (TITLE, EMAIL, ADRES_ID) VALUES ('Альфа', 'a@example.com', 1), ('Бета', 'b@example.com', 2), ('Гамма', 'c@example.com', 1);");
         }
 
-        /// <summary>A new batch of the user with the step and product, loaded with the region's clients and saved.</summary>
-        private void SaveBatch(object region)
+        /// <summary>
+        /// A new batch of the user with the step and product, loaded with the region's clients and saved;
+        /// returns what the clients' grid showed after the load.
+        /// </summary>
+        private string[] SaveBatch(object region)
         {
             using (var form = new AddGroup(null, 1))
             {
@@ -30,14 +34,20 @@ namespace MailSender.Tests
                     form.cbxRegion.SelectedValue = region;
                 }
                 Click(form, "butLoad");
+                string[] shown = Shown(form);
                 Click(form, "butOk");
+                return shown;
             }
         }
+
+        /// <summary>Each row of the clients' grid as shown: the client and the choice.</summary>
+        private static string[] Shown(AddGroup form) => Field<DataGridView>(form, "dgKlients").Rows.Cast<DataGridViewRow>()
+            .Select(row => row.Cells[1].FormattedValue + " " + row.Cells[3].FormattedValue).ToArray();
 
         [Fact]
         public void BatchOfARegionIsSavedWithItsClients()
         {
-            SaveBatch(1);
+            Assert.Equal(new[] { "Альфа True", "Гамма True" }, SaveBatch(1));
             var batch = Sql("SELECT SENDER_ID, USER_ID, STEP_ID, PRODUCT_ID, COUNT_ALL FROM SENDERS").Rows;
             Assert.Single(batch);
             Assert.Equal(new object[] { 1L, 1L, 1L, 2L }, new[] { batch[0][1], batch[0][2], batch[0][3], batch[0][4] });
@@ -48,13 +58,14 @@ namespace MailSender.Tests
         }
 
         [Fact]
-        public void DeletedBatchIsRemovedWithItsClients()
+        public void ReopenedBatchShowsItsClientsAndIsDeletedWithThem()
         {
             Sql("INSERT INTO SENDERS (USER_ID, STEP_ID, PRODUCT_ID, COUNT_ALL) VALUES (1, 1, 1, 2);"
                 + "INSERT INTO SENDERLIST (SENDER_ID, KLIENT_ID, CHOOSE) VALUES (1, 1, 1), (1, 3, 1)");
             using (var form = new AddGroup(1, 1))
             {
                 Show(form);
+                Assert.Equal(new[] { "Альфа True", "Гамма True" }, Shown(form));
                 Field<ToolStripButton>(form, "bindingNavigatorDeleteItem").PerformClick();
                 Click(form, "butOk");
             }
