@@ -99,7 +99,6 @@ namespace MailSender
             // butOk
             // 
             this.butOk.BackColor = System.Drawing.Color.White;
-            this.butOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.butOk.Dock = System.Windows.Forms.DockStyle.Left;
             this.butOk.Font = new System.Drawing.Font("Tahoma", 9.75F);
             this.butOk.Image = global::MailSender.Properties.Resources.ok;

@@ -20,6 +20,9 @@ namespace MailSender
         public AddPeriod(object id)
         {
             InitializeComponent();
+            // Mono's Binding constructor drops formattingEnabled, and without it the NULL PER of a
+            // new row throws instead of leaving numDays as it is.
+            numDays.DataBindings["Value"].FormattingEnabled = true;
 
             this.id = id;
         }
@@ -216,6 +219,9 @@ namespace MailSender
                 // ловим разницу между обновлением и вставкой нового эелемента, чтобы получить Id путём GetIDPeriod()
                 this.pERIODTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(this.OnRowUpdated);
                 tableAdapterManager.UpdateAll(mailSenderDataSet);
+                // Set here rather than by the button: Mono closes the dialog as soon as the button
+                // sets it, before this check.
+                this.DialogResult = DialogResult.OK;
             }
             else
                 this.DialogResult = DialogResult.None;

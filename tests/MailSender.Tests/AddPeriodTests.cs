@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -55,16 +56,18 @@ namespace MailSender.Tests
                 bool open = false;
                 Next<AddPeriod>(dialog =>
                 {
+                    Type(dialog.txtPerNm, "Период");
                     dialog.chkPer.Checked = true;
                     NextMessage(DialogResult.OK, text => warning = text);
                     Click(dialog, "butOk");
-                    open = dialog.Visible;
-                    Click(dialog, "butCancel");
+                    open = Application.OpenForms.Cast<Form>().Contains(dialog);
+                    dialog.chkPerList.SetItemChecked(1, true);
+                    Click(dialog, "butOk");
                 });
-                Assert.Equal(DialogResult.Cancel, form.ShowDialog());
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
                 Assert.Equal("Выберете период перед сохранением!", warning);
                 Assert.True(open);
-                Assert.Equal(0L, Sql("SELECT COUNT(*) FROM PERIOD").Rows[0][0]);
+                Assert.Equal(new object[] { 1L, 1L }, Sql("SELECT COUNT(*), IND FROM PERIOD").Rows[0].ItemArray);
             }
         }
     }

@@ -20,6 +20,8 @@ namespace MailSender.Tests
                     Click(dialog, "butOk");
                 });
                 Click(form, "butAddPeriod");
+                // a new period, with a period already there, leaves the step's dialog open
+                Assert.True(form.Visible);
                 Assert.Equal("Раз в месяц", form.cbxPeriod.Text);
                 Click(form, "butOk");
             }
