@@ -15,6 +15,9 @@ namespace MailSender
             {
                 bindingNavigatorAddNewItem.Enabled = false;
                 bindingNavigatorDeleteItem.Enabled = false;
+                // Taken from the navigator, which under Mono enables them again on each refresh.
+                kLIENTSBindingNavigator.AddNewItem = null;
+                kLIENTSBindingNavigator.DeleteItem = null;
             }
         }
 

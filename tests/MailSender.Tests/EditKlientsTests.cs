@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Windows.Forms;
 using Xunit;
 
 namespace MailSender.Tests
@@ -32,6 +33,22 @@ namespace MailSender.Tests
                 var row = Sql("SELECT TITLE, EMAIL, ADRES_ID FROM KLIENTS").Rows[0];
                 Assert.Equal(new object[] { "ООО Клиент", "client@example.com", Convert.ToInt64(adres) }, row.ItemArray);
             }
+        }
+
+        [Fact]
+        public void ViewedClientCanBeNeitherAddedNorDeleted()
+        {
+            Sql("INSERT INTO KLIENTS (TITLE, EMAIL) VALUES ('ООО Клиент', 'client@example.com')");
+            using (var form = new EditKlients(1, true))
+            {
+                Show(form);
+                ToolStripButton add = Field<ToolStripButton>(form, "bindingNavigatorAddNewItem");
+                ToolStripButton delete = Field<ToolStripButton>(form, "bindingNavigatorDeleteItem");
+                Assert.False(add.Enabled || delete.Enabled);
+                delete.PerformClick();
+                Click(form, "butOk");
+            }
+            Assert.Equal("ООО Клиент", Sql("SELECT TITLE FROM KLIENTS").Rows[0][0]);
         }
     }
 }
