@@ -96,6 +96,8 @@ namespace MailSender
             // 
             // txtTitle
             // 
+            this.txtTitle.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
             this.txtTitle.Font = new System.Drawing.Font("Tahoma", 10F);
             this.txtTitle.Location = new System.Drawing.Point(130, 10);
             this.txtTitle.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
