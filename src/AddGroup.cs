@@ -42,6 +42,9 @@ namespace MailSender
 			this.cbxCity.SelectedIndex = -1;
 			this.cbxOkrug.SelectedIndex = -1;
 
+			// filter user before the batch is found, so its position is one of the filtered list
+			this.sENDERSBindingSource.Filter = "USER_ID = " + this.user;
+
 			// set data
 			if (this.id != null)
 			{
@@ -59,12 +62,12 @@ namespace MailSender
 				this.sENDERSBindingSource.MoveLast();
 			}
 
-			// filter user
-			this.sENDERSBindingSource.Filter = "USER_ID = " + this.user;
-
 			// The grid is bound again now that the batch has a row: Mono's DataGridView binds its
 			// columns only when bound to a relation list that has a parent row, and sizes them to
 			// their cells on a layout.
+			// Mono's clients list does not follow the batch list when its first row is added, so
+			// the batch list is reset to bind it again.
+			this.sENDERSBindingSource.ResetBindings(true);
 			this.dgKlients.DataSource = null;
 			this.dgKlients.DataSource = this.sENDERLISTBindingSource;
 			this.dgKlients.PerformLayout();
@@ -288,7 +291,7 @@ namespace MailSender
 			for (int i = 0; i < this.sENDERSBindingSource.Count; i++)
 			{
 				this.sENDERSBindingSource.Position = i;
-				this.sENDERLISTBindingSource.Filter = string.Format("CHOOSE <> 0 AND (DATE_SEND <= '{0}') OR (DATE_SEND IS NULL)", DateTime.Now);
+				this.sENDERLISTBindingSource.Filter = string.Format("CHOOSE <> 0 AND ((DATE_SEND <= '{0}') OR (DATE_SEND IS NULL))", DateTime.Now);
 				((DataRowView)this.sENDERSBindingSource.Current)["COUNT_ALL"] = this.sENDERLISTBindingSource.Count;
 			}
 		}

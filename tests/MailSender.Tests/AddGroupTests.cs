@@ -60,16 +60,21 @@ namespace MailSender.Tests
         [Fact]
         public void ReopenedBatchShowsItsClientsAndIsDeletedWithThem()
         {
-            Sql("INSERT INTO SENDERS (USER_ID, STEP_ID, PRODUCT_ID, COUNT_ALL) VALUES (1, 1, 1, 2);"
-                + "INSERT INTO SENDERLIST (SENDER_ID, KLIENT_ID, CHOOSE) VALUES (1, 1, 1), (1, 3, 1)");
-            using (var form = new AddGroup(1, 1))
+            // another user's batch first, then the user's batch and one more, whose unsent client left unchosen is not counted
+            Sql("INSERT INTO USERS (TITLE) VALUES ('Менеджер');"
+                + "INSERT INTO SENDERS (USER_ID, STEP_ID, PRODUCT_ID, COUNT_ALL) VALUES (2, 1, 1, 0), (1, 1, 1, 2), (1, 1, 1, 2);"
+                + "INSERT INTO SENDERLIST (SENDER_ID, KLIENT_ID, CHOOSE) VALUES (1, 2, 1), (2, 1, 1), (2, 3, 1), (3, 2, 1), (3, 3, 0)");
+            using (var form = new AddGroup(2, 1))
             {
                 Show(form);
                 Assert.Equal(new[] { "Альфа True", "Гамма True" }, Shown(form));
                 Field<ToolStripButton>(form, "bindingNavigatorDeleteItem").PerformClick();
                 Click(form, "butOk");
             }
-            Assert.Equal(0L, Sql("SELECT (SELECT COUNT(*) FROM SENDERS) + (SELECT COUNT(*) FROM SENDERLIST)").Rows[0][0]);
+            Assert.Equal(new object[] { 1L, 0L, 3L, 1L }, Sql("SELECT SENDER_ID, COUNT_ALL FROM SENDERS ORDER BY SENDER_ID").Rows
+                .Cast<System.Data.DataRow>().SelectMany(row => row.ItemArray));
+            Assert.Equal(new object[] { 1L, 3L, 3L }, Sql("SELECT SENDER_ID FROM SENDERLIST ORDER BY SENDER_ID").Rows
+                .Cast<System.Data.DataRow>().Select(row => row[0]));
         }
 
         [Fact]
