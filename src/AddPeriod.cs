@@ -179,6 +179,13 @@ namespace MailSender
                 else rowView["SUN"] = 0;
 
                 rowView["IND"] = 5;
+
+                // With no weekday ticked the period would never run, so saving is refused.
+                if (WeeksList.CheckedItems.Count == 0)
+                {
+                    isOk = false;
+                    MessageBox.Show("Выберете период перед сохранением!", "Внимание!");
+                }
             }
 
             // Анализ вкладки Периодичность

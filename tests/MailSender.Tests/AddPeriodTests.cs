@@ -52,20 +52,24 @@ namespace MailSender.Tests
         {
             using (var form = new AddPeriod(null))
             {
-                string warning = null;
+                var warnings = new System.Collections.Generic.List<string>();
                 bool open = false;
                 Next<AddPeriod>(dialog =>
                 {
                     Type(dialog.txtPerNm, "Период");
+                    // the weekly mode with no day, then the monthly mode with no option
+                    dialog.cheNed.Checked = true;
+                    NextMessage(DialogResult.OK, warnings.Add);
+                    Click(dialog, "butOk");
                     dialog.chkPer.Checked = true;
-                    NextMessage(DialogResult.OK, text => warning = text);
+                    NextMessage(DialogResult.OK, warnings.Add);
                     Click(dialog, "butOk");
                     open = Application.OpenForms.Cast<Form>().Contains(dialog);
                     dialog.chkPerList.SetItemChecked(1, true);
                     Click(dialog, "butOk");
                 });
                 Assert.Equal(DialogResult.OK, form.ShowDialog());
-                Assert.Equal("Выберете период перед сохранением!", warning);
+                Assert.Equal(new[] { "Выберете период перед сохранением!", "Выберете период перед сохранением!" }, warnings);
                 Assert.True(open);
                 Assert.Equal(new object[] { 1L, 1L }, Sql("SELECT COUNT(*), IND FROM PERIOD").Rows[0].ItemArray);
             }
