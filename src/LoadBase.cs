@@ -124,17 +124,30 @@ namespace MailSender
         private void initListTxt()
         {
             string str = "";
-            using (StreamReader sr = new StreamReader(fiBase.FileName, Encoding.Default))
+            try
             {
-                while (!sr.EndOfStream)
+                using (StreamReader sr = new StreamReader(fiBase.FileName, Encoding.Default))
                 {
-                    str = sr.ReadLine();
-                    if (temp.isValidEmail(str))
+                    while (!sr.EndOfStream)
                     {
-                        this.Invoke(new Action(InitProgress));
+                        str = sr.ReadLine();
+                        if (temp.isValidEmail(str))
+                        {
+                            this.Invoke(new Action(InitProgress));
+                        }
                     }
+                    sr.Close();
                 }
-                sr.Close();
+            }
+            catch (Exception ex) when (!(ex is ThreadAbortException))
+            {
+                if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                {
+                    temp.SendSupport(ex.Message, ex.StackTrace);
+                }
+                // nothing is loaded from a file that cannot be read
+                this.Invoke(new Action(Close));
+                return;
             }
             if (thread.ThreadState == System.Threading.ThreadState.Running)
             {
@@ -149,14 +162,27 @@ namespace MailSender
         /// </summary>
         private void initListCsv()
         {
-            using (StreamReader sr = new StreamReader(fiBase.FileName, Encoding.Default))
+            try
             {
-                while (!sr.EndOfStream)
+                using (StreamReader sr = new StreamReader(fiBase.FileName, Encoding.Default))
                 {
-                    sr.ReadLine();
-                    this.Invoke(new Action(InitProgress));
+                    while (!sr.EndOfStream)
+                    {
+                        sr.ReadLine();
+                        this.Invoke(new Action(InitProgress));
+                    }
+                    sr.Close();
                 }
-                sr.Close();
+            }
+            catch (Exception ex) when (!(ex is ThreadAbortException))
+            {
+                if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                {
+                    temp.SendSupport(ex.Message, ex.StackTrace);
+                }
+                // nothing is loaded from a file that cannot be read
+                this.Invoke(new Action(Close));
+                return;
             }
             if (thread.ThreadState == System.Threading.ThreadState.Running)
             {
@@ -208,7 +234,7 @@ namespace MailSender
                         str = sr.ReadLine();
                         if (temp.isValidEmail(str) && (str.Length <= 100))
                         {
-                            if (kLIENTSTableAdapter.CheckEMail(str) == 0)
+                            if (kLIENTSTableAdapter.CheckEMail(str) == 0 && kLIENTSBindingSource.Find("EMAIL", str) == -1)
                             {
                                 DataRowView row = (DataRowView)kLIENTSBindingSource.AddNew();
                                 row["TITLE"] = str;
@@ -222,7 +248,7 @@ namespace MailSender
                     sr.Close();
                 }
             }
-            catch (Exception ex)
+            catch (Exception ex) when (!(ex is ThreadAbortException))
             {
                 if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
@@ -269,7 +295,7 @@ namespace MailSender
 
                             if (temp.isValidEmail(email) && (email.Length <= 100))
                             {
-                                if (kLIENTSTableAdapter.CheckEMail(email) == 0)
+                                if (kLIENTSTableAdapter.CheckEMail(email) == 0 && kLIENTSBindingSource.Find("EMAIL", email) == -1)
                                 {
                                     resultRegion = rEGIONSTableAdapter.GetIDbyTitle(Convert.ToString(region));
                                     if (resultRegion == null)
@@ -322,7 +348,7 @@ namespace MailSender
                     sr.Close();
                 }
             }
-            catch (Exception ex)
+            catch (Exception ex) when (!(ex is ThreadAbortException))
             {
                 if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {

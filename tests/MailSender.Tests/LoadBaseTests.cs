@@ -21,7 +21,7 @@ namespace MailSender.Tests
         public void TxtAddsValidAddressesOnce()
         {
             Sql("INSERT INTO KLIENTS (TITLE, EMAIL, FIO) VALUES ('Старый', 'old@example.com', 'Старый')");
-            Load("TXT", "one@example.com\nnot an address\nold@example.com\ntwo@example.com\n");
+            Load("TXT", "one@example.com\nnot an address\nold@example.com\ntwo@example.com\none@example.com\n");
 
             var rows = Sql("SELECT TITLE, EMAIL, FIO FROM KLIENTS ORDER BY KLIENT_ID").Rows;
             Assert.Equal(3, rows.Count);
@@ -36,7 +36,8 @@ namespace MailSender.Tests
             Load("CSV", "a@example.com;ООО А;Иванов;Москва;Москва;ЦАО;ул. Тверская, 1\n"
                 + "b@example.com;ООО Б;Петров;Москва;Москва;ЦАО;ул. Тверская, 1\n"
                 + "c@example.com;ООО В;Сидоров\n"
-                + "d@example.com;ООО Г;Смирнов;Тверь;Тверь;Заволжский;пр. Ленина, 2\n");
+                + "d@example.com;ООО Г;Смирнов;Тверь;Тверь;Заволжский;пр. Ленина, 2\n"
+                + "a@example.com;ООО А;Иванов;Москва;Москва;ЦАО;ул. Тверская, 1\n");
 
             Assert.Equal(2L, Sql("SELECT COUNT(*) FROM REGIONS").Rows[0][0]);
             Assert.Equal(2L, Sql("SELECT COUNT(*) FROM ADRESS").Rows[0][0]);
@@ -46,6 +47,28 @@ namespace MailSender.Tests
             Assert.Equal(new object[] { "a@example.com", "ООО А", "Иванов", "Москва", "Москва", "ЦАО", "ул. Тверская, 1" }, rows[0].ItemArray);
             Assert.Equal(rows[0][6], rows[1][6]);
             Assert.Equal(new object[] { "d@example.com", "ООО Г", "Смирнов", "Тверь", "Тверь", "Заволжский", "пр. Ленина, 2" }, rows[2].ItemArray);
+        }
+
+        [Fact]
+        public void FileThatCannotBeReadIsReportedAndTheWindowCloses()
+        {
+            string path = Path.Combine(dir, "base.txt");
+            File.WriteAllText(path, "one@example.com\n");
+            string message = null;
+            using (var form = new LoadBase("TXT"))
+            {
+                // the file is gone once chosen
+                Next<Form>(window =>
+                {
+                    Field<ComboBox>(Field<OpenFileDialog>(form, "fiBase"), "fileNameComboBox").Text = path;
+                    Field<Button>(Field<OpenFileDialog>(form, "fiBase"), "openSaveButton").PerformClick();
+                    File.Delete(path);
+                    NextMessage(DialogResult.Cancel, text => message = text);
+                });
+                Assert.Equal(DialogResult.Cancel, form.ShowDialog());
+            }
+            Assert.Equal("Ошибка в программе, сообщить разработчикам для исправления?", message);
+            Assert.Equal(0L, Sql("SELECT COUNT(*) FROM KLIENTS").Rows[0][0]);
         }
     }
 }
