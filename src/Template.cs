@@ -323,7 +323,7 @@ namespace MailSender
             public byte[] GetByteArray(string fileName)
             {
                   byte[] imageData = null;
-                  using (FileStream fs = new System.IO.FileStream(fileName, System.IO.FileMode.Open))
+                  using (FileStream fs = new System.IO.FileStream(fileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                   {
                         imageData = new byte[fs.Length];
                         // The whole file is read with a single Read call into a buffer the size of

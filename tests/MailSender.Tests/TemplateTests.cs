@@ -181,6 +181,9 @@ namespace MailSender.Tests
             string file = Path.Combine(dir, "data.bin");
             File.WriteAllBytes(file, new byte[] { 1, 2, 3, 250 });
             Assert.Equal(new byte[] { 1, 2, 3, 250 }, temp.GetByteArray(file));
+            // a file that another program holds open for writing is read too
+            using (new FileStream(file, FileMode.Open, FileAccess.Write, FileShare.Read))
+                Assert.Equal(new byte[] { 1, 2, 3, 250 }, temp.GetByteArray(file));
 
             Assert.True(temp.isValidEmail("client@example.com"));
             Assert.False(temp.isValidEmail("client@"));
