@@ -27,7 +27,7 @@ namespace MailSender
         {
             if (this.close)
             {
-                Close();
+                Dispose();
             }
         }
 

@@ -515,10 +515,13 @@ namespace MailSender
             private void LoadingForm()
             {
                   // The field and the local variable refer to the same form, and the using block
-                  // disposes it when the dialog returns.
+                  // disposes it when the window closes. It runs as the thread's own window, not a
+                  // dialog: Mono keeps one list of dialogs for all threads, and closing this one
+                  // took the caller's dialog off it, which then took no clicks. The window disposes
+                  // itself, since Mono ignores its Close while the caller's dialog is active.
                   using (Loading await = load = new Loading())
                   {
-                        load.ShowDialog();
+                        Application.Run(load);
                   }
             }
 
