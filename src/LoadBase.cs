@@ -225,6 +225,8 @@ namespace MailSender
         private void loadListTxt()
         {
             string str="";
+            // addresses added from this file, which the database does not hold until the save
+            System.Collections.Generic.HashSet<string> added = new System.Collections.Generic.HashSet<string>();
             try
             {
                 using (StreamReader sr = new StreamReader(fiBase.FileName, Encoding.Default))
@@ -234,7 +236,7 @@ namespace MailSender
                         str = sr.ReadLine();
                         if (temp.isValidEmail(str) && (str.Length <= 100))
                         {
-                            if (kLIENTSTableAdapter.CheckEMail(str) == 0 && kLIENTSBindingSource.Find("EMAIL", str) == -1)
+                            if (kLIENTSTableAdapter.CheckEMail(str) == 0 && added.Add(str))
                             {
                                 DataRowView row = (DataRowView)kLIENTSBindingSource.AddNew();
                                 row["TITLE"] = str;
@@ -276,6 +278,8 @@ namespace MailSender
             object resultCity = null;
             object resultOkrug = null;
             object resultAdrs = null;
+            // addresses added from this file, which the database does not hold until the save
+            System.Collections.Generic.HashSet<string> added = new System.Collections.Generic.HashSet<string>();
             try
             {
                 using (StreamReader sr = new StreamReader(fiBase.FileName, Encoding.Default))
@@ -295,7 +299,7 @@ namespace MailSender
 
                             if (temp.isValidEmail(email) && (email.Length <= 100))
                             {
-                                if (kLIENTSTableAdapter.CheckEMail(email) == 0 && kLIENTSBindingSource.Find("EMAIL", email) == -1)
+                                if (kLIENTSTableAdapter.CheckEMail(email) == 0 && added.Add(email))
                                 {
                                     resultRegion = rEGIONSTableAdapter.GetIDbyTitle(Convert.ToString(region));
                                     if (resultRegion == null)
