@@ -16,6 +16,9 @@ namespace MailSender
         private void MainForm_Load(object sender, EventArgs e)
         {
             this.uSERSTableAdapter.Fill(this.mailSenderDataSet.USERS);
+            // Mono's list leaves no user chosen when more than one row comes after the binding, so
+            // it is put on the current user, as .NET's list is.
+            this.lstUsers.SelectedIndex = this.uSERSBindingSource.Position;
         }
 
         private void butAddGroup_Click(object sender, EventArgs e)

@@ -10,6 +10,7 @@ namespace MailSender.Tests
         [Fact]
         public void ButtonsOpenTheFormsForTheUser()
         {
+            Sql("INSERT INTO USERS (TITLE) VALUES ('Менеджер')");
             using (var form = new MainForm())
             {
                 Show(form);
