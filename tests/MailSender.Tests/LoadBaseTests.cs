@@ -58,10 +58,8 @@ namespace MailSender.Tests
             using (var form = new LoadBase("TXT"))
             {
                 // the file is gone once chosen
-                Next<Form>(window =>
+                NextFile(Field<OpenFileDialog>(form, "fiBase"), path, () =>
                 {
-                    Field<ComboBox>(Field<OpenFileDialog>(form, "fiBase"), "fileNameComboBox").Text = path;
-                    Field<Button>(Field<OpenFileDialog>(form, "fiBase"), "openSaveButton").PerformClick();
                     File.Delete(path);
                     NextMessage(DialogResult.Cancel, text => message = text);
                 });

@@ -132,13 +132,14 @@ namespace MailSender.Tests
             });
         }
 
-        /// <summary>Picks the file in the open-file dialog of the form and confirms it.</summary>
-        protected static void NextFile(FileDialog dialog, string path)
+        /// <summary>Picks the file in the open-file dialog of the form and confirms it, then does what follows.</summary>
+        protected static void NextFile(FileDialog dialog, string path, Action chosen = null)
         {
             Next<Form>(window =>
             {
                 Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
                 Field<Button>(dialog, "openSaveButton").PerformClick();
+                chosen?.Invoke();
             });
         }
     }
