@@ -505,9 +505,12 @@ namespace MailSender
                   try
                   {
                         // load is assigned only once the worker thread has built the form, so a
-                        // call that comes earlier waits for it.
+                        // call that comes earlier waits for it. The call then waits for the window
+                        // to close, so that it no longer draws beside the caller's windows: under
+                        // Mono that crashed or hung the program.
                         while (load == null && loading.IsAlive) Thread.Sleep(10);
                         load.close = true;
+                        loading.Join();
                   }
                   catch (Exception f) { string s = f.Message; }
             }

@@ -227,9 +227,8 @@ namespace MailSender.Tests
             for (int i = 0; i < 100 && !Application.OpenForms.OfType<Loading>().Any(form => form.Visible); i++)
                 Thread.Sleep(20);
             Assert.Single(Application.OpenForms.OfType<Loading>());
+            // Closing waits for the window to go, so that it draws no more beside the caller's.
             temp.LoadingClose();
-            for (int i = 0; i < 100 && Application.OpenForms.OfType<Loading>().Any(); i++)
-                Thread.Sleep(20);
             Assert.Empty(Application.OpenForms.OfType<Loading>());
         }
     }
