@@ -141,12 +141,7 @@ namespace MailSender
             }
             catch (Exception ex) when (!(ex is ThreadAbortException))
             {
-                if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
-                {
-                    temp.SendSupport(ex.Message, ex.StackTrace);
-                }
-                // nothing is loaded from a file that cannot be read
-                this.Invoke(new Action(Close));
+                ReadFailed(ex);
                 return;
             }
             if (thread.ThreadState == System.Threading.ThreadState.Running)
@@ -176,12 +171,7 @@ namespace MailSender
             }
             catch (Exception ex) when (!(ex is ThreadAbortException))
             {
-                if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
-                {
-                    temp.SendSupport(ex.Message, ex.StackTrace);
-                }
-                // nothing is loaded from a file that cannot be read
-                this.Invoke(new Action(Close));
+                ReadFailed(ex);
                 return;
             }
             if (thread.ThreadState == System.Threading.ThreadState.Running)
@@ -189,6 +179,19 @@ namespace MailSender
                 thread = new Thread(new ThreadStart(loadListCsv));
                 thread.Start();
             }
+        }
+
+        /// <summary>
+        /// Offers to report a file that cannot be read, and closes the window: nothing is loaded
+        /// from it.
+        /// </summary>
+        private void ReadFailed(Exception ex)
+        {
+            if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
+            {
+                temp.SendSupport(ex.Message, ex.StackTrace);
+            }
+            this.Invoke(new Action(Close));
         }
 
         /// <summary>
