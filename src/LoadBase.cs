@@ -183,15 +183,19 @@ namespace MailSender
 
         /// <summary>
         /// Offers to report a file that cannot be read, and closes the window: nothing is loaded
-        /// from it.
+        /// from it. The question is asked on the window's thread: under Mono a message box of the
+        /// counting thread drew beside the window and failed.
         /// </summary>
         private void ReadFailed(Exception ex)
         {
-            if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
+            this.Invoke(new Action(() =>
             {
-                temp.SendSupport(ex.Message, ex.StackTrace);
-            }
-            this.Invoke(new Action(Close));
+                if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?", "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                {
+                    temp.SendSupport(ex.Message, ex.StackTrace);
+                }
+                Close();
+            }));
         }
 
         /// <summary>
