@@ -607,7 +607,7 @@ namespace MailSender
 			this.cbxProduct.Size = new System.Drawing.Size(395, 24);
 			this.cbxProduct.TabIndex = 4;
 			this.cbxProduct.ValueMember = "PRODUCT_ID";
-			this.cbxProduct.SelectedIndexChanged += new System.EventHandler(this.Selected_Сhanged);
+			this.cbxProduct.SelectedIndexChanged += new System.EventHandler(this.Selected_Changed);
 			// 
 			// pRODUCTSBindingSource
 			// 
@@ -648,7 +648,7 @@ namespace MailSender
 			this.cbxStep.Size = new System.Drawing.Size(395, 24);
 			this.cbxStep.TabIndex = 1;
 			this.cbxStep.ValueMember = "STEP_ID";
-			this.cbxStep.SelectedIndexChanged += new System.EventHandler(this.Selected_Сhanged);
+			this.cbxStep.SelectedIndexChanged += new System.EventHandler(this.Selected_Changed);
 			// 
 			// sTEPSBindingSource
 			// 

@@ -107,7 +107,7 @@ namespace MailSender
 			}
 		}
 
-		private void Selected_Сhanged(object sender, EventArgs e)
+		private void Selected_Changed(object sender, EventArgs e)
 		{
 			// Binding raises these events while the form loads; the focus check ignores them, and
 			// AddGroup_Shown calls this once to set the starting state.
@@ -280,7 +280,7 @@ namespace MailSender
 			}
 
 			// init UI state
-			this.Selected_Сhanged(sender, e);
+			this.Selected_Changed(sender, e);
 		}
 
 		/// <summary>
