@@ -184,7 +184,7 @@ namespace MailSender
                   {
                         // The MailAddress constructor does the parsing. If it throws, the address
                         // is reported as not valid.
-                        MailAddress ma = new MailAddress(email);
+                        new MailAddress(email);
                         return true;
                   }
                   catch
@@ -496,7 +496,7 @@ namespace MailSender
                         loading = new Thread(new ThreadStart(LoadingForm));
                         loading.Start();
                   }
-                  catch (Exception f) { string s = f.Message; }
+                  catch { }
             }
 
             // Закрыть окно
@@ -512,17 +512,17 @@ namespace MailSender
                         load.close = true;
                         loading.Join();
                   }
-                  catch (Exception f) { string s = f.Message; }
+                  catch { }
             }
 
             private void LoadingForm()
             {
-                  // The field and the local variable refer to the same form, and the using block
-                  // disposes it when the window closes. It runs as the thread's own window, not a
-                  // dialog: Mono keeps one list of dialogs for all threads, and closing this one
-                  // took the caller's dialog off it, which then took no clicks. The window disposes
-                  // itself, since Mono ignores its Close while the caller's dialog is active.
-                  using (Loading await = load = new Loading())
+                  // The using block disposes the form when the window closes. It runs as the
+                  // thread's own window, not a dialog: Mono keeps one list of dialogs for all
+                  // threads, and closing this one took the caller's dialog off it, which then took
+                  // no clicks. The window disposes itself, since Mono ignores its Close while the
+                  // caller's dialog is active.
+                  using (load = new Loading())
                   {
                         Application.Run(load);
                   }
