@@ -167,11 +167,10 @@ namespace MailSender
 		/// </summary>
 		private void OnRowUpdated(object sender, System.Data.SqlServerCe.SqlCeRowUpdatedEventArgs e)
 		{
-			System.Data.Common.RowUpdatedEventArgs arg = e;
-			if (arg.StatementType == StatementType.Insert)
+			if (e.StatementType == StatementType.Insert)
 			{
 				// get id
-				arg.Row["SENDER_ID"] = this.sENDERSTableAdapter.GetIDSender();
+				e.Row["SENDER_ID"] = this.sENDERSTableAdapter.GetIDSender();
 			}
 		}
 

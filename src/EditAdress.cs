@@ -62,7 +62,7 @@ namespace MailSender
         /// </summary>
         private void OnRowUpdated(object sender, SqlCeRowUpdatedEventArgs e)
         {
-            if (e.StatementType.ToString() == "Insert")
+            if (e.StatementType == StatementType.Insert)
             {
                  adres = this.aDRESSTableAdapter.GetIDAdres();
             }
