@@ -308,31 +308,31 @@ namespace MailSender
                             {
                                 if (kLIENTSTableAdapter.CheckEMail(email) == 0 && added.Add(email))
                                 {
-                                    resultRegion = rEGIONSTableAdapter.GetIDbyTitle(Convert.ToString(region));
+                                    resultRegion = rEGIONSTableAdapter.GetIDbyTitle(region);
                                     if (resultRegion == null)
                                     {
                                         rEGIONSTableAdapter.Insert(region);
                                         rEGIONSTableAdapter.Update(mailSenderDataSet.REGIONS);
                                         rEGIONSTableAdapter.Fill(mailSenderDataSet.REGIONS);
-                                        resultRegion = rEGIONSTableAdapter.GetIDbyTitle(Convert.ToString(region));
+                                        resultRegion = rEGIONSTableAdapter.GetIDbyTitle(region);
                                     }
 
-                                    resultOkrug = oKRUGSTableAdapter.GetIDbyTitle(Convert.ToString(okrug));
+                                    resultOkrug = oKRUGSTableAdapter.GetIDbyTitle(okrug);
                                     if (resultOkrug == null)
                                     {
                                         oKRUGSTableAdapter.Insert(okrug);
                                         oKRUGSTableAdapter.Update(mailSenderDataSet.OKRUGS);
                                         oKRUGSTableAdapter.Fill(mailSenderDataSet.OKRUGS);
-                                        resultOkrug = oKRUGSTableAdapter.GetIDbyTitle(Convert.ToString(okrug));
+                                        resultOkrug = oKRUGSTableAdapter.GetIDbyTitle(okrug);
                                     }
 
-                                    resultCity = cITYSTableAdapter.GetIDbyTitle(Convert.ToString(city));
+                                    resultCity = cITYSTableAdapter.GetIDbyTitle(city);
                                     if (resultCity == null)
                                     {
                                         cITYSTableAdapter.Insert(city);
                                         cITYSTableAdapter.Update(mailSenderDataSet.CITYS);
                                         cITYSTableAdapter.Fill(mailSenderDataSet.CITYS);
-                                        resultCity = cITYSTableAdapter.GetIDbyTitle(Convert.ToString(city));
+                                        resultCity = cITYSTableAdapter.GetIDbyTitle(city);
                                     }
 
                                     resultAdrs = aDRESSTableAdapter.GetIDbyData(Convert.ToInt32(resultRegion), Convert.ToInt32(resultOkrug), Convert.ToInt32(resultCity), adres);
