@@ -14,7 +14,7 @@ namespace MailSender.Models
             var clientId = dr["ClientId"];
             var asunto = dr["Asunto"];
             var mensaje = dr["Mensaje"];
-            var mailingRerefence = dr["MailingPreference"];
+            var mailingPreference = dr["MailingPreference"];
             var email = dr["EMail"];
             var policyNumber = dr["POLICYNUMBER"];
 
@@ -28,7 +28,7 @@ namespace MailSender.Models
                 App = configuration.AppName,
                 From = configuration.From,
                 Html = configuration.IsHtml,
-                EmailPreference = mailingRerefence == DBNull.Value ? "" : mailingRerefence.ToString().Trim(),
+                EmailPreference = mailingPreference == DBNull.Value ? "" : mailingPreference.ToString().Trim(),
                 PolicyNumber = policyNumber == DBNull.Value ? "" : policyNumber.ToString().Trim()
             };
         }
@@ -40,7 +40,7 @@ namespace MailSender.Models
         {
             if (email != DBNull.Value)
             {
-                return (email).ToString().Trim();
+                return email.ToString().Trim();
             }
             return "";
         }
