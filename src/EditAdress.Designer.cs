@@ -458,7 +458,7 @@ namespace MailSender
             this.Name = "EditAdress";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Справочник адресов";
-            this.Load += new System.EventHandler(this.Adress_Load);
+            this.Load += new System.EventHandler(this.EditAdress_Load);
             this.pnlDown.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.mailSenderDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.aDRESSBindingSource)).EndInit();

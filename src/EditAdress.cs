@@ -21,7 +21,7 @@ namespace MailSender
             this.id = id;
         }
 
-        private void Adress_Load(object sender, EventArgs e)
+        private void EditAdress_Load(object sender, EventArgs e)
         {
             // Lookup tables are filled before ADRESS so the combo boxes already hold their lists
             // when the address row's ids bind to SelectedValue.

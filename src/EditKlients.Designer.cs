@@ -561,7 +561,7 @@ namespace MailSender
             this.Name = "EditKlients";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Клиент";
-            this.Load += new System.EventHandler(this.KlientsBase_Load);
+            this.Load += new System.EventHandler(this.EditKlients_Load);
             this.pnlDown.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.mailSenderDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.kLIENTSBindingSource)).EndInit();

@@ -21,7 +21,7 @@ namespace MailSender
             }
         }
 
-        private void KlientsBase_Load(object sender, EventArgs e)
+        private void EditKlients_Load(object sender, EventArgs e)
         {
             // Addresses load before clients so the address list already holds the client's
             // ADRES_ID when the row binds.

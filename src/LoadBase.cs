@@ -70,7 +70,7 @@ namespace MailSender
         /// <summary>
         /// выбор файла и формата документов
         /// </summary>
-        private void LoadKlients_Shown(object sender, EventArgs e)
+        private void LoadBase_Shown(object sender, EventArgs e)
         {
             try
             {
@@ -372,7 +372,7 @@ namespace MailSender
         /// <summary>
         /// событие закрытия формы
         /// </summary>
-        private void LoadKlients_FormClosing(object sender, FormClosingEventArgs e)
+        private void LoadBase_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (this.thread != null)
             {
@@ -574,9 +574,9 @@ namespace MailSender
             this.Name = "LoadBase";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Загрузка базы данных адресов";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LoadKlients_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.LoadBase_FormClosing);
             this.Load += new System.EventHandler(this.LoadBase_Load);
-            this.Shown += new System.EventHandler(this.LoadKlients_Shown);
+            this.Shown += new System.EventHandler(this.LoadBase_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.mailSenderDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cITYSBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.oKRUGSBindingSource)).EndInit();
